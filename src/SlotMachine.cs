@@ -113,6 +113,7 @@ namespace Casino
         {
             if (Casino.Properties.Settings.Default.playSound)
             {
+                new System.Media.SoundPlayer(Casino.Properties.Resources.Slot_Machine_Spin).Play();
             }
             nudged = false;
             if (coins <= 0)
