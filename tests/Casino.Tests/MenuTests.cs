@@ -10,7 +10,7 @@ namespace Casino.Tests
         [Fact]
         public void StartSignsInAndOpensTheMenuAndQuitEndsTheProgram()
         {
-            Ui.SignIn(0);
+            Properties.Settings.Default.Language = "en";
             ClientClass.Client = new TobyMeehan.OAuth.OAuthClient();
             Selector menu = null;
             string title = null;

@@ -22,6 +22,7 @@ namespace Casino.Tests
         public static FullUser SignIn(int balance)
         {
             Properties.Settings.Default.Language = "en";
+            Properties.Settings.Default.playSound = false;
             ClientClass.Client = new OAuthClient();
             ClientClass.Client.SignInAsync("YOUR_CLIENT_ID", 5000).Wait();
             FullUser user = ClientClass.Client.GetSignedInUserAsync().Result;
