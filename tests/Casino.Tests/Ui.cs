@@ -18,7 +18,10 @@ namespace Casino.Tests
     /// </summary>
     static class Ui
     {
-        /// <summary>A new account service, signed in as Program does, holding the balance.</summary>
+        /// <summary>
+        /// A new account service, signed in as Program does, holding the balance. Sound is off: with
+        /// no sound card, Mono's SoundPlayer keeps a core busy and the test host never ends.
+        /// </summary>
         public static FullUser SignIn(int balance)
         {
             Properties.Settings.Default.Language = "en";
