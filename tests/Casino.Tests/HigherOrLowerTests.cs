@@ -48,7 +48,7 @@ namespace Casino.Tests
         }
 
         [Fact]
-        public void TooLittleMoneyRefusesTheGuess()
+        public void TooLittleMoneyRefusesTheGuessAndNoMoneyClosesTheGame()
         {
             Ui.SignIn(20);
             using (HigherOrLowerGame game = new HigherOrLowerGame())
@@ -59,6 +59,11 @@ namespace Casino.Tests
                 Assert.Equal(card, Ui.Field<int>(game, "card"));
                 Assert.Equal("$20", Ui.Text(game, "label1"));
             }
+
+            Ui.SignIn(0);
+            HigherOrLowerGame broke = new HigherOrLowerGame();
+            Assert.Equal(new[] { "Insufficient Funds" }, Ui.Answering(() => broke.Show()));
+            Assert.True(broke.IsDisposed);
         }
     }
 }
