@@ -12,7 +12,7 @@ namespace Casino
         /// </summary>
         /// 
         [STAThread]
-        static async Task Main()
+        static void Main()
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -23,9 +23,10 @@ namespace Casino
             
             
 
-            // Sign-in is awaited first, so the menu opens only after it completes. An exception
-            // here stops startup before any window shows.
-            await ClientClass.Client.SignInAsync(clientId, port);
+            // Sign-in is waited for first, on this thread, so the menu opens only after it completes
+            // and its message loop keeps the single-thread apartment. An exception here stops startup
+            // before any window shows.
+            ClientClass.Client.SignInAsync(clientId, port).GetAwaiter().GetResult();
            
             
             

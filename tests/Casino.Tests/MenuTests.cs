@@ -30,6 +30,9 @@ namespace Casino.Tests
             typeof(Selector).Assembly.EntryPoint.Invoke(null, null);
 
             timer.Dispose();
+            // The runtime gives the message loop's thread a single-thread apartment only where the
+            // entry point that it calls carries the marker.
+            Assert.True(typeof(Selector).Assembly.EntryPoint.IsDefined(typeof(System.STAThreadAttribute), false));
             Assert.Equal("Casino", title);
             Assert.True(menu.IsDisposed);
             Assert.NotNull(ClientClass.Client.User);
