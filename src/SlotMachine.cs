@@ -194,6 +194,10 @@ namespace Casino
                 {
                     ishold3 = false;
                     holding--;
+                    // The held reel keeps its card; timer3 ticks once, after the other reels stop, to check for a win.
+                    counter3 = 1400;
+                    timer3.Interval = 1400;
+                    timer3.Enabled = true;
                     switch (Casino.Properties.Settings.Default.Language)
                     {
                         case "en":

@@ -55,6 +55,11 @@ namespace Casino.Tests
 
                 Assert.Equal(new[] { "Slot Machine" }, Spin(slot, ThreeAlike));
                 Assert.Equal("$1180", Ui.Text(slot, "label1"));
+
+                // The held third reel keeps its club while the others stop on clubs again.
+                Ui.Click(slot, "Hold3");
+                Assert.Equal(new[] { "Slot Machine" }, Spin(slot, ThreeAlike));
+                Assert.Equal("$1390", Ui.Text(slot, "label1"));
             }
         }
 
