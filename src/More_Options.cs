@@ -4,6 +4,10 @@ namespace Casino
     {
         private void More_Options_Load(object sender, System.EventArgs e)
         {
+            // The icons start as the saved music and sound settings are.
+            pictureBox1.Image = Properties.Settings.Default.playMusic ? Properties.Resources.Quaver : Properties.Resources.NoQuaver;
+            pictureBox2.Image = Properties.Settings.Default.playSound ? Properties.Resources.Loudspeaker : Properties.Resources.NoLoudspeaker;
+
             // Only "en" and "eo" are handled. Any other value keeps the designer's English texts.
             switch (Properties.Settings.Default.Language)
             {
