@@ -128,6 +128,7 @@ namespace Casino
                         break;
                 }
                 Close();
+                return;
             }
 
             if (coins < Bet.Value)
@@ -508,6 +509,7 @@ namespace Casino
                         break;
                 }
                 this.Close();
+                return;
             }
 
             if (coins < nudgecost)
@@ -590,6 +592,7 @@ namespace Casino
                         break;
                 }
                 this.Close();
+                return;
             }
 
             if (coins < nudgecost)
@@ -672,6 +675,7 @@ namespace Casino
                         break;
                 }
                 this.Close();
+                return;
             }
 
             if (coins < nudgecost)
