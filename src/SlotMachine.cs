@@ -87,7 +87,11 @@ namespace Casino
             int coinChange = coins - startcoins;
             TobyMeehan.OAuth.Models.FullUser user = await ClientClass.Client.GetSignedInUserAsync();
 
-            await user.TrySendTransactionAsync("Slot Machine", coinChange);
+            // A refused transaction leaves the scoreboard as it is.
+            if (!await user.TrySendTransactionAsync("Slot Machine", coinChange))
+            {
+                return;
+            }
 
             TobyMeehan.OAuth.Models.Scoreboard scoreboard = await ClientClass.Client.Application.GetScoreboardAsync();
             TobyMeehan.OAuth.Models.Objective objective = scoreboard.Objectives.Single(o => o.Name == "Slot Machine (Single Session)");
